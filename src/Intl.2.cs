@@ -78,12 +78,10 @@ namespace ZenlaLia {
         }
         
         /// <summary>
-        ///   Enable fast search as you type for foldersEnable fast search as you type for people and conversation folders
+        ///   Enable fast search as you type for people and conversation folders
         /// </summary>
         public static string Options_SearchAsYouType {
             get {
-                // The entry text holds two sentences joined with no separator. What appears is
-                // whatever the .resx holds, and this accessor passes it through unchanged.
                 return Intl.ResourceManager.GetString("Options_SearchAsYouType", Intl.resourceCulture);
             }
         }
@@ -179,12 +177,10 @@ namespace ZenlaLia {
         }
         
         /// <summary>
-        ///   Display a person&apos;s shared comradsDisplay a person&apos;s shared comrads
+        ///   Display a person&apos;s shared comrads
         /// </summary>
         public static string Options_Show_Network {
             get {
-                // The entry text holds one phrase twice in a row. As with every accessor here, the
-                // string is returned exactly as stored.
                 return Intl.ResourceManager.GetString("Options_Show_Network", Intl.resourceCulture);
             }
         }
