@@ -136,10 +136,9 @@ namespace ZenlaLia
             try
             {
                 CultureInfo culture = Culture;
-                // Any culture name containing "en" passes this test, not just English ones. A null
-                // name throws on EndsWith, which is caught and logged, and the method then returns
-                // false.
-                if (culture != null && culture.ToString().Contains("en"))
+                // Only English cultures, whose names start with "en", pass this test. A null name
+                // throws on EndsWith, which is caught and logged, and the method then returns false.
+                if (culture != null && culture.Name.StartsWith("en"))
                 {
                     return name.EndsWith("s");
                 }
@@ -273,10 +272,11 @@ namespace ZenlaLia
 
         public static string Strings_TimeSpanToString(TimeSpan x, bool showSeconds, bool spaceLetters, bool fullNames, bool mostSignificantOnly, string zeroValue)
         {
-            // Seconds are rounded from milliseconds here, but only past 500 ms, so exactly 500 ms
-            // stays down. A span of 59.6 seconds gives 60 in the seconds slot, and that 60 is
-            // never carried into minutes.
-            int[] times = new int[] { x.Days, x.Hours, x.Minutes, x.Seconds + (x.Milliseconds > 500 ? 1 : 0) };
+            // The span is rounded to whole seconds before it is split, but only past 500 ms, so
+            // exactly 500 ms stays down. The carry goes on into larger units: 59.6 seconds gives
+            // 1 minute.
+            x = new TimeSpan(x.Days, x.Hours, x.Minutes, x.Seconds + (x.Milliseconds > 500 ? 1 : 0));
+            int[] times = new int[] { x.Days, x.Hours, x.Minutes, x.Seconds };
             String[] timesNamesPlural;
             String[] timesNamesSingular;
 
@@ -315,16 +315,14 @@ namespace ZenlaLia
                 }
             }
 
-            // With seconds hidden, the last unit is pulled back to minutes only when a larger unit
-            // is present. A span of seconds only keeps its seconds, so 45 seconds still shows as
-            // 45 seconds rather than the zero value.
-            if (!showSeconds && ends == 3 && starts < 3) ends = 2;
+            // With seconds hidden, the last unit is pulled back to minutes.
+            if (!showSeconds && ends == 3) ends = 2;
             if (mostSignificantOnly) ends = starts; // dont draw ends, only the starts i.e. most significant only
 
-            // After the seconds are trimmed, starts can pass ends, for example 1 day and 5 seconds
-            // with seconds hidden gives ends 2. This check, and the all-zero case where both are
-            // -1, return zeroValue. Negative spans also end here, because no part is greater than
-            // zero.
+            // After the seconds are trimmed, starts can pass ends, for example 45 seconds with
+            // seconds hidden gives starts 3 and ends 2. This check, and the all-zero case where
+            // both are -1, return zeroValue. Negative spans also end here, because no part is
+            // greater than zero.
             if (starts > ends || (starts < 0 && ends < 0))
                 return zeroValue;
 
