@@ -193,9 +193,11 @@ namespace ZenlaLia
         public static string RegionCode
         {
             get {
-                // RegionInfo cannot be built from a neutral culture's LCID and throws for it, so
-                // this depends on Culture being specific.
-                var region = new RegionInfo(Culture.LCID);
+                // A neutral culture takes the region of its default specific culture; the invariant
+                // culture has no region, so it gives an empty code.
+                if (Culture.Equals(CultureInfo.InvariantCulture))
+                    return string.Empty;
+                var region = new RegionInfo(CultureInfo.CreateSpecificCulture(Culture.Name).LCID);
                 return region.TwoLetterISORegionName;
             }
         }

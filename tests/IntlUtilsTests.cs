@@ -77,6 +77,11 @@ namespace ZenlaLia.Tests
             Assert.Equal("DE", IntlUtils.RegionCode);
             Assert.Equal("de", IntlUtils.LanguageCode);
             Assert.Equal("de", IntlUtils.CultureLanguage);
+
+            IntlUtils.Culture = CultureInfo.GetCultureInfo("de");
+            Assert.Equal("DE", IntlUtils.RegionCode);
+            IntlUtils.Culture = CultureInfo.InvariantCulture;
+            Assert.Equal(string.Empty, IntlUtils.RegionCode);
         }
 
         [Fact]
