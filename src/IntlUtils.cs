@@ -317,12 +317,13 @@ namespace ZenlaLia
                 }
             }
 
-            // With seconds hidden, the last unit is pulled back to minutes.
-            if (!showSeconds && ends == 3) ends = 2;
-            if (mostSignificantOnly) ends = starts; // dont draw ends, only the starts i.e. most significant only
+            // With seconds hidden, the last unit is pulled back to the last non-zero unit above
+            // seconds, or to -1 when there is none.
+            if (!showSeconds && ends == 3) ends = Array.FindLastIndex(times, 2, t => t > 0);
+            if (mostSignificantOnly) ends = Math.Min(starts, ends); // dont draw ends, only the starts i.e. most significant only
 
             // After the seconds are trimmed, starts can pass ends, for example 45 seconds with
-            // seconds hidden gives starts 3 and ends 2. This check, and the all-zero case where
+            // seconds hidden gives starts 3 and ends -1. This check, and the all-zero case where
             // both are -1, return zeroValue. Negative spans also end here, because no part is
             // greater than zero.
             if (starts > ends || (starts < 0 && ends < 0))

@@ -179,6 +179,8 @@ namespace ZenlaLia.Tests
 
             Assert.Equal("0", IntlUtils.Strings_TimeSpanToString(TimeSpan.FromSeconds(45), false, false));
             Assert.Equal("now", IntlUtils.Strings_TimeSpanToString(TimeSpan.FromSeconds(45), false, false, "now"));
+            Assert.Equal("0", IntlUtils.Strings_TimeSpanToString(TimeSpan.FromSeconds(45), false, false, false, true));
+            Assert.Equal("1d", IntlUtils.Strings_TimeSpanToString(new TimeSpan(1, 0, 0, 5), false, false));
         }
 
         [Theory]
