@@ -307,8 +307,10 @@ namespace ZenlaLia
             }
 
             //go through all the array positions and find the end
+            // With seconds hidden, the search starts at minutes, so the end is the last non-zero
+            // unit above seconds, or -1 when there is none.
             int ends = -1;
-            for (int i = times.Length - 1; i >= 0; i--)
+            for (int i = (showSeconds ? times.Length : 3) - 1; i >= 0; i--)
             {
                 if (times[i] > 0)
                 {
@@ -317,12 +319,9 @@ namespace ZenlaLia
                 }
             }
 
-            // With seconds hidden, the last unit is pulled back to the last non-zero unit above
-            // seconds, or to -1 when there is none.
-            if (!showSeconds && ends == 3) ends = Array.FindLastIndex(times, 2, t => t > 0);
             if (mostSignificantOnly) ends = Math.Min(starts, ends); // dont draw ends, only the starts i.e. most significant only
 
-            // After the seconds are trimmed, starts can pass ends, for example 45 seconds with
+            // With seconds hidden, starts can pass ends, for example 45 seconds with
             // seconds hidden gives starts 3 and ends -1. This check, and the all-zero case where
             // both are -1, return zeroValue. Negative spans also end here, because no part is
             // greater than zero.
