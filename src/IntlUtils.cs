@@ -211,8 +211,7 @@ namespace ZenlaLia
         {
             get
             {
-                string tempString = Culture.ToString();
-                string[] splitString = tempString.Split('-');
+                string[] splitString = Culture.ToString().Split('-');
                 // Split always returns at least one element, so this always yields the part before
                 // the first '-'. For "en-US" that is "en".
                 return (splitString.Length > 0) ? splitString[0] : string.Empty;
@@ -342,8 +341,8 @@ namespace ZenlaLia
                     // "1.5" plus the plural hour label.
                     if (starts == ends && times[i] == 1)
                     {
-                        int hackMaxSecondsUntilWeDisplayXAndAHalfSeconds = i == 0 ? 12 : 30; //12 hours and 30 mins is when we dislay 1.5 days and 1.5 hours
-                        if (times[i + 1] >= hackMaxSecondsUntilWeDisplayXAndAHalfSeconds)
+                        int halfOfNextUnit = i == 0 ? 12 : 30; //12 hours and 30 mins is when we dislay 1.5 days and 1.5 hours
+                        if (times[i + 1] >= halfOfNextUnit)
                             return "1.5" + timesNamesPlural[i];
                     }
                 }
