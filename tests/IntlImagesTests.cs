@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using Xunit;
-using ZenlaLia;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
