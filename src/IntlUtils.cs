@@ -195,9 +195,10 @@ namespace ZenlaLia
             get {
                 // A neutral culture takes the region of its default specific culture; the invariant
                 // culture has no region, so it gives an empty code.
-                if (Culture.Equals(CultureInfo.InvariantCulture))
+                CultureInfo culture = Culture;
+                if (culture.Equals(CultureInfo.InvariantCulture))
                     return string.Empty;
-                var region = new RegionInfo(CultureInfo.CreateSpecificCulture(Culture.Name).LCID);
+                var region = new RegionInfo(CultureInfo.CreateSpecificCulture(culture.Name).LCID);
                 return region.TwoLetterISORegionName;
             }
         }
